@@ -13,6 +13,7 @@ var options = new DbContextOptionsBuilder<PRTRContext>()
     .ReplaceService<IRelationalTypeMappingSource, SqliteSqlVariantTypeMappingSource>()
     .Options;
 
+var saved = new DateTime(2024, 3, 1);
 using (var context = new PRTRContext(options))
 {
     context.Database.EnsureCreated();
@@ -22,13 +23,13 @@ using (var context = new PRTRContext(options))
         FACILITYNAME = "North Plant",
         COUNTYID = "63",
         ISAIR = 1,
-        UPDATETIME = new DateTime(2024, 3, 1),
+        UPDATETIME = saved,
     });
     var start = new DateTime(2023, 1, 1);
     var end = new DateTime(2023, 12, 31);
     context.POP_OT_PRTR_AIR_RPT.AddRange(
-        new POP_OT_PRTR_AIR_RPT { REGISTRATIONNO = "E5600001", STARTDATE = start, ENDDATE = end, EMIITEM = "SOx", EMIVALUE = 12.5m, ITEMUNIT = "t", UPDATETIME = new DateTime(2024, 3, 1) },
-        new POP_OT_PRTR_AIR_RPT { REGISTRATIONNO = "E5600001", STARTDATE = start, ENDDATE = end, EMIITEM = "NOx", EMIVALUE = 8.25m, ITEMUNIT = "t", UPDATETIME = new DateTime(2024, 3, 1) });
+        new POP_OT_PRTR_AIR_RPT { REGISTRATIONNO = "E5600001", STARTDATE = start, ENDDATE = end, EMIITEM = "SOx", EMIVALUE = 12.5m, ITEMUNIT = "t", UPDATETIME = saved },
+        new POP_OT_PRTR_AIR_RPT { REGISTRATIONNO = "E5600001", STARTDATE = start, ENDDATE = end, EMIITEM = "NOx", EMIVALUE = 8.25m, ITEMUNIT = "t", UPDATETIME = saved });
     context.SaveChanges();
 }
 
