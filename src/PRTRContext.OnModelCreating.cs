@@ -5,6 +5,13 @@ namespace PRTR.Database.PRTRDB
     public partial class PRTRContext
     {
         /// <summary>
+        /// Decimal columns get one store type: without it SQL Server takes decimal(18,2) for their
+        /// columns and parameters, which rounds coordinates and amounts to two places.
+        /// </summary>
+        protected override void ConfigureConventions(ModelConfigurationBuilder configurationBuilder)
+            => configurationBuilder.Properties<decimal>().HavePrecision(38, 18);
+
+        /// <summary>
         /// The model configuration that the convention cannot infer: table keys, keyless views,
         /// the cursor relation and the sql_variant columns.
         /// </summary>

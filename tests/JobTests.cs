@@ -28,6 +28,7 @@ namespace PRTR.Database.Tests
             Assert.Equal(135, Regex.Matches(script, "CREATE TABLE ").Count);
             Assert.All(sets, set => Assert.Contains($"CREATE TABLE [{set.Name}] (", script));
             Assert.Equal(6, Regex.Matches(script, @"\[v_value\] sql_variant NULL").Count);
+            Assert.DoesNotContain("decimal(18,2)", script);
         }
 
         [Fact]
