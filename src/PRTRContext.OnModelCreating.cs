@@ -82,6 +82,9 @@ namespace PRTR.Database.PRTRDB
             // The staging row's ID is generated; its issue row reuses that ID, so it is never generated.
             modelBuilder.Entity<POP_OT_PRTR_FACT_TEMP_ISSUE>().Property(e => e.ID).ValueGeneratedNever();
             modelBuilder.Entity<POP_OT_PRTR_PENALTY_TEMP_ISSUE>().Property(e => e.ID).ValueGeneratedNever();
+            // A basin's OBJECTID and an output line's ordinal come with the row, 0 included.
+            modelBuilder.Entity<PRTR_GEO_RIVERBASIN>().Property(e => e.OBJECTID).ValueGeneratedNever();
+            modelBuilder.Entity<db_LOB_output_session>().Property(e => e.ordinal).ValueGeneratedNever();
 
             // Views have no key; their names stay the convention's.
             modelBuilder.Entity<MV_FACT_NEW>().HasNoKey();

@@ -316,6 +316,7 @@ namespace PRTR.Database.Tests
                 context.t_dbms_sql_cursor.Add(cursor);
                 context.db_storage.Add(new db_storage { spid = 55, login_time = login, name = "count", v_value = 42L });
                 context.db_storage.Add(new db_storage { spid = 55, login_time = login, name = "label", v_value = "annual" });
+                context.db_LOB_output_session.AddRange(new db_LOB_output_session { ordinal = 0, c_value = "first" }, new db_LOB_output_session { ordinal = 1, c_value = "second" });
                 context.SaveChanges();
             }
 
@@ -332,6 +333,7 @@ namespace PRTR.Database.Tests
             Assert.Equal(login, row.cursor.login_time);
             Assert.Equal(42L, read.db_storage.Find((short)55, login, "count").v_value);
             Assert.Equal("annual", read.db_storage.Find((short)55, login, "label").v_value);
+            Assert.Equal(new[] { "first", "second" }, read.db_LOB_output_session.OrderBy(o => o.ordinal).Select(o => o.c_value));
         }
     }
 }

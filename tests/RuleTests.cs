@@ -42,7 +42,7 @@ namespace PRTR.Database.Tests
         }
 
         [Fact]
-        public void OnSqlServerStagingIdsAreGeneratedAndIssueIdsAreNot()
+        public void OnSqlServerStagingIdsAreGeneratedAndCallerGivenKeysAreNot()
         {
             var script = TestDatabase.SqlServerCreateScript().ReplaceLineEndings("\n");
 
@@ -50,6 +50,8 @@ namespace PRTR.Database.Tests
             Assert.Contains("CREATE TABLE [POP_OT_PRTR_PENALTY_TEMP] (\n    [ID] bigint NOT NULL IDENTITY,", script);
             Assert.Contains("CREATE TABLE [POP_OT_PRTR_FACT_TEMP_ISSUE] (\n    [ID] bigint NOT NULL,", script);
             Assert.Contains("CREATE TABLE [POP_OT_PRTR_PENALTY_TEMP_ISSUE] (\n    [ID] bigint NOT NULL,", script);
+            Assert.Contains("CREATE TABLE [PRTR_GEO_RIVERBASIN] (\n    [OBJECTID] smallint NOT NULL,", script);
+            Assert.Contains("CREATE TABLE [db_LOB_output_session] (\n    [ordinal] int NOT NULL,", script);
         }
 
         [Fact]
